@@ -33,7 +33,7 @@ public static class Game {
 				MonoBehaviour.pending.Remove(call);
 				call.target.SendMessage(call.methodName);
 			}
-			Console.WriteLine($"x {player.transform.position.x}  slimes {scene.OfType<Slime>().Count(s => s.activeSelf)}  score {ground.scoreText.text}");
+			Console.WriteLine($"x {player.transform.position.x}  slimes {scene.OfType<Slime>().Count()}  score {ground.scoreText.text}");
 		}
 	}
 }

@@ -17,7 +17,7 @@ public class Slime : MonoBehaviour {
 
 		} else if (collision.tag == "Ground") {
 
-			gameObject.SetActive (false);
+			Destroy (gameObject);
 		}
 	}
 }

@@ -39,6 +39,8 @@ namespace UnityEngine {
 			copy.transform = new() { position = position };
 			scene.Add(copy);
 		}
+
+		public static void Destroy (GameObject obj) => scene.Remove(obj);
 	}
 
 	public class Collider2D : GameObject { }
