@@ -13,11 +13,9 @@ public class SlimeController : MonoBehaviour {
 
     void SpawnEnemies() {
 
-        float temp_X = Random.Range(min_X, max_X);
-
         Vector2 temp = transform.position;
 
-        temp.x = temp_X;
+        temp.x = Random.Range(min_X, max_X);
 
         Instantiate(slimePrefab, temp, Quaternion.identity);
 
